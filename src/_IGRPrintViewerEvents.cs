@@ -1,6 +1,5 @@
 namespace gregn6Lib
 {
-    using System;
     using System.Runtime.InteropServices;
 
     /// <summary>
@@ -70,7 +69,6 @@ namespace gregn6Lib
     /// attribute and hands each += and -= to it.
     /// </summary>
     [ComEventInterface(typeof(_IGRPrintViewerEvents), typeof(_IGRPrintViewerEvents_EventProvider))]
-    [ComVisible(false)]
     public interface _IGRPrintViewerEvents_Event
     {
         event _IGRPrintViewerEvents_ClickEventHandler Click;

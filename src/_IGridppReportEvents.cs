@@ -1,6 +1,5 @@
 namespace gregn6Lib
 {
-    using System;
     using System.Runtime.InteropServices;
 
     /// <summary>
@@ -106,7 +105,6 @@ namespace gregn6Lib
     /// attribute and hands each += and -= to it.
     /// </summary>
     [ComEventInterface(typeof(_IGridppReportEvents), typeof(_IGridppReportEvents_EventProvider))]
-    [ComVisible(false)]
     public interface _IGridppReportEvents_Event
     {
         event _IGridppReportEvents_InitializeEventHandler Initialize;
