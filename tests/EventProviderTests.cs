@@ -164,5 +164,10 @@ public class EventProviderTests
         events.CurPageChange -= page;
         Assert.Equal(0, viewer.Connections);
         Assert.Equal(0, viewer.References);
+
+        events.Click += click;
+        ((IDisposable) events).Dispose();
+        Assert.Equal(0, viewer.Connections);
+        Assert.Equal(0, viewer.References);
     }
 }
