@@ -16,15 +16,15 @@ namespace gregn6Lib
         // Methods
         private void Init()
         {
-            IConnectionPoint point2;
+            IConnectionPoint connectionPoint;
             // The interface ID is built from raw bytes in the order Guid(byte[]) expects. Changing
             // any of the 16 bytes makes FindConnectionPoint look up a different interface.
             Guid guid = new Guid(new byte[] { 0xf5, 0x80, 15, 0x33, 0x68, 0x45, 0x70, 0x4f, 0xbf, 0xcb, 0x68, 0x3d, 0x3b, 0x90, 0xfe, 0xbb });
             // The managed IConnectionPointContainer declaration turns a failing HRESULT into an
             // exception. If the container does not source this interface, the add call throws and
             // neither field is assigned.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point2);
-            this.m_ConnectionPoint = point2;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // A new list is made on every Init. Helpers from before the last release were already
             // removed and unadvised, so nothing carries over.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -53,18 +53,18 @@ namespace gregn6Lib
                 }
                 // One sink helper per handler gives each subscription its own cookie, so it can be
                 // unadvised alone without touching other handlers.
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
                 // If Advise throws, the helper has not been added to the list yet, so the list
                 // never holds a helper without a cookie from a successful Advise.
-                this.m_ConnectionPoint.Advise(obj2, out num2);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie is the only handle for undoing this Advise; the matching remove
                 // passes it to Unadvise.
-                obj2.m_dwCookie = num2;
+                helper.m_dwCookie = cookie;
                 // Only this delegate field is set and the helper's other event fields stay null.
                 // This is what lets the remove methods of other events skip this helper.
-                obj2.m_InitializeDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                helper.m_InitializeDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -93,12 +93,12 @@ namespace gregn6Lib
                     // This is the size of the list shared by all events, not the number of
                     // Initialize handlers.
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Delegate equality compares target and method, so a new delegate
                             // built from the same method on the same object still matches. Only
                             // the first match is removed, so a handler added twice needs two
@@ -108,7 +108,7 @@ namespace gregn6Lib
                                 // The helper leaves the list before Unadvise runs. If Unadvise
                                 // throws, the exception reaches the caller with the helper already
                                 // gone and the release below not run.
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 // count was read before RemoveAt, so count <= 1 means the list is
                                 // now empty for every event, not only for Initialize. For example,
@@ -132,9 +132,9 @@ namespace gregn6Lib
                                 // past the end or skip an entry.
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -162,12 +162,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_FetchRecordDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_FetchRecordDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -192,15 +192,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_FetchRecordDelegate != null) && helper.m_FetchRecordDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -210,9 +210,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -239,12 +239,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_BeforePostRecordDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_BeforePostRecordDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -269,15 +269,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_BeforePostRecordDelegate != null) && helper.m_BeforePostRecordDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -287,9 +287,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -316,12 +316,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_BeforeSortDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_BeforeSortDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -345,15 +345,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_BeforeSortDelegate != null) && helper.m_BeforeSortDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -363,9 +363,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -392,12 +392,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_RuntimeErrorDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_RuntimeErrorDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -421,15 +421,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_RuntimeErrorDelegate != null) && helper.m_RuntimeErrorDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -439,9 +439,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -468,12 +468,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_ProcessBeginDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ProcessBeginDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -497,15 +497,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_ProcessBeginDelegate != null) && helper.m_ProcessBeginDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -515,9 +515,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -544,12 +544,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_ProcessEndDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ProcessEndDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -573,15 +573,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_ProcessEndDelegate != null) && helper.m_ProcessEndDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -591,9 +591,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -620,12 +620,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_GroupBeginDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_GroupBeginDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -649,15 +649,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_GroupBeginDelegate != null) && helper.m_GroupBeginDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -667,9 +667,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -696,12 +696,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_GroupEndDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_GroupEndDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -725,15 +725,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_GroupEndDelegate != null) && helper.m_GroupEndDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -743,9 +743,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -772,12 +772,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_ProcessRecordDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ProcessRecordDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -801,15 +801,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_ProcessRecordDelegate != null) && helper.m_ProcessRecordDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -819,9 +819,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -848,12 +848,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_GeneratePagesBeginDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_GeneratePagesBeginDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -877,15 +877,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_GeneratePagesBeginDelegate != null) && helper.m_GeneratePagesBeginDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -895,9 +895,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -924,12 +924,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_GeneratePagesEndDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_GeneratePagesEndDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -953,15 +953,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_GeneratePagesEndDelegate != null) && helper.m_GeneratePagesEndDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -971,9 +971,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1000,12 +1000,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_PageProcessRecordDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_PageProcessRecordDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1029,15 +1029,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_PageProcessRecordDelegate != null) && helper.m_PageProcessRecordDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -1047,9 +1047,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1076,12 +1076,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_PageStartDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_PageStartDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1105,15 +1105,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_PageStartDelegate != null) && helper.m_PageStartDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -1123,9 +1123,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1152,12 +1152,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_PageEndDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_PageEndDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1181,15 +1181,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_PageEndDelegate != null) && helper.m_PageEndDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -1199,9 +1199,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1228,12 +1228,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_SectionFormatDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_SectionFormatDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1257,15 +1257,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_SectionFormatDelegate != null) && helper.m_SectionFormatDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -1275,9 +1275,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1304,12 +1304,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_FieldGetDisplayTextDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_FieldGetDisplayTextDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1333,15 +1333,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_FieldGetDisplayTextDelegate != null) && helper.m_FieldGetDisplayTextDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -1351,9 +1351,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1380,12 +1380,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_TextBoxGetDisplayTextDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_TextBoxGetDisplayTextDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1409,15 +1409,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_TextBoxGetDisplayTextDelegate != null) && helper.m_TextBoxGetDisplayTextDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -1427,9 +1427,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1456,12 +1456,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_ControlCustomDrawDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ControlCustomDrawDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1485,15 +1485,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_ControlCustomDrawDelegate != null) && helper.m_ControlCustomDrawDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -1503,9 +1503,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1532,12 +1532,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_ChartRequestDataDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ChartRequestDataDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1561,15 +1561,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_ChartRequestDataDelegate != null) && helper.m_ChartRequestDataDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -1579,9 +1579,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1608,12 +1608,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_PrintBeginDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_PrintBeginDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1637,15 +1637,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_PrintBeginDelegate != null) && helper.m_PrintBeginDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -1655,9 +1655,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1684,12 +1684,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_PrintEndDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_PrintEndDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1713,15 +1713,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_PrintEndDelegate != null) && helper.m_PrintEndDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -1731,9 +1731,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1760,12 +1760,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_PrintPageDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_PrintPageDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1789,15 +1789,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_PrintPageDelegate != null) && helper.m_PrintPageDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -1807,9 +1807,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1836,12 +1836,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_PrintAbortedDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_PrintAbortedDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1865,15 +1865,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_PrintAbortedDelegate != null) && helper.m_PrintAbortedDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -1883,9 +1883,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1912,12 +1912,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_ExportBeginDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ExportBeginDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -1941,15 +1941,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_ExportBeginDelegate != null) && helper.m_ExportBeginDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -1959,9 +1959,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -1988,12 +1988,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_ExportEndDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ExportEndDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -2017,15 +2017,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_ExportEndDelegate != null) && helper.m_ExportEndDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -2035,9 +2035,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -2063,12 +2063,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_ShowPreviewWndDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ShowPreviewWndDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -2092,15 +2092,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_ShowPreviewWndDelegate != null) && helper.m_ShowPreviewWndDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -2110,9 +2110,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -2139,12 +2139,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_ShowDesignerWndDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ShowDesignerWndDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -2168,15 +2168,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_ShowDesignerWndDelegate != null) && helper.m_ShowDesignerWndDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -2186,9 +2186,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
@@ -2215,12 +2215,12 @@ namespace gregn6Lib
                 {
                     this.Init();
                 }
-                _IGridppReportEvents_SinkHelper obj2 = new _IGridppReportEvents_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(obj2, out num2);
-                obj2.m_dwCookie = num2;
-                obj2.m_HyperlinkClickDelegate = value;
-                this.m_aEventSinkHelpers.Add(obj2);
+                _IGridppReportEvents_SinkHelper helper = new _IGridppReportEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_HyperlinkClickDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -2244,15 +2244,15 @@ namespace gregn6Lib
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         do
                         {
-                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            _IGridppReportEvents_SinkHelper helper = (_IGridppReportEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_HyperlinkClickDelegate != null) && helper.m_HyperlinkClickDelegate.Equals(value))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -2262,9 +2262,9 @@ namespace gregn6Lib
                                 }
                                 break;
                             }
-                            num2++;
+                            index++;
                         }
-                        while (num2 < count);
+                        while (index < count);
                     }
                 }
             }
