@@ -10,7 +10,7 @@ namespace gregn6Lib {
     /// InvalidCastException.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.GuidAttribute("17B23325-7316-4098-9FE3-B5A1C24DB296")]
     public interface IGRPrinter {
         /// <summary>
@@ -608,12 +608,12 @@ namespace gregn6Lib {
         /// native contract.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(80)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void _OpenPrinter();
         
         [System.Runtime.InteropServices.DispIdAttribute(81)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void _ClosePrinter();
         

@@ -37,8 +37,7 @@ namespace gregn6Lib
                 new byte[] { 0xa1, 0x20, 0xe9, 0xa9, 0x22, 0xc7, 0x81, 0x4a, 0x9f,
                     0xcf, 0x4d, 0x5e, 0xbf, 0xfa, 0x21, 0xf4 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pICP);
-            m_ConnectionPoint =
-                (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pICP;
+            m_ConnectionPoint = pICP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>

@@ -19,7 +19,7 @@ namespace gregn6Lib
             IConnectionPoint connectionPoint;
             // The interface ID is built from raw bytes in the order Guid(byte[]) expects. Changing
             // any of the 16 bytes makes FindConnectionPoint look up a different interface.
-            Guid guid = new Guid(new byte[] { 0xf5, 0x80, 15, 0x33, 0x68, 0x45, 0x70, 0x4f, 0xbf, 0xcb, 0x68, 0x3d, 0x3b, 0x90, 0xfe, 0xbb });
+            Guid guid = new Guid(new byte[] { 0xf5, 0x80, 0x0f, 0x33, 0x68, 0x45, 0x70, 0x4f, 0xbf, 0xcb, 0x68, 0x3d, 0x3b, 0x90, 0xfe, 0xbb });
             // The managed IConnectionPointContainer declaration turns a failing HRESULT into an
             // exception. If the container does not source this interface, the add call throws and
             // neither field is assigned.
